@@ -8,7 +8,7 @@ namespace XPSounds
         /// <summary>
         /// Главная точка входа для приложения.
         /// </summary>
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             // Run blocks until Form1 closes, and the process ends when Main returns.

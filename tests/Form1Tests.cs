@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using XPSounds;
 using XPSounds.Properties;
@@ -18,6 +20,23 @@ public class Form1Tests
                 "xp_derr", "xp_doff", "xp_don", "xp_explorer", "xp_max", "xp_menu", "xp_min",
                 "xp_trash" }, texts);
         }
+    }
+
+    [Fact]
+    public void Start_RunsTheWindowOnASingleThreadedApartment()
+    {
+        Thread uiThread = new Thread(() => AppDomain.CurrentDomain.ExecuteAssembly(typeof(Form1).Assembly.Location));
+        uiThread.Start();
+        Form form = null;
+        while (form == null || !form.Visible)
+        {
+            Thread.Sleep(50);
+            form = Application.OpenForms.OfType<Form1>().FirstOrDefault();
+        }
+        ApartmentState state = uiThread.GetApartmentState();
+        form.Invoke(new Action(form.Close));
+        uiThread.Join();
+        Assert.Equal(ApartmentState.STA, state);
     }
 
     // Job: play a clip
